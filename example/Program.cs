@@ -1,7 +1,6 @@
 // The Java caller, on the jni4net stand-in: registers Location_UWP.j4n through the bridge, then does what a Java
 // program does with it: new clocation.Location().GetCurrentLocation(), and prints what Java reads.
 using System;
-using System.Globalization;
 using CLocation;
 using net.sf.jni4net;
 using net.sf.jni4net.jni;

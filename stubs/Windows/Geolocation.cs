@@ -11,7 +11,6 @@ namespace Windows.Devices.Geolocation
 {
     public enum PositionAccuracy
     {
-        Default,
         High
     }
 
