@@ -1,5 +1,5 @@
 // Stand-in for the jni4net library (net.sf.jni4net), which no registry here serves: only the members that the
-// generated proxies of 001_part/src call, working on the JNIEnv of Jvm.cs.
+// generated proxies of src/Location_UWP.j4n call, working on the JNIEnv of Jvm.cs.
 using System;
 using System.Reflection;
 using net.sf.jni4net.jni;
