@@ -19,10 +19,7 @@ namespace CLocation
         /*This method returns a LocationResponse object when called on the app thread*/
         public LocationResponse GetCurrentLocation()
         {
-            var task = GetCurrentLocationAsync();
-            var mydata = task.Result;
-
-            return mydata;
+            return GetCurrentLocationAsync().Result;
         }
 
 
@@ -39,25 +36,20 @@ namespace CLocation
 
                 //await the awaitable call to GetGeopositionAsync()
                 var pos = await locator.GetGeopositionAsync().AsTask().ConfigureAwait(false);
-
-                Geoposition myGeoposition = pos;
                 #endregion
 
                 //place data in a LocationResponse object and return
-                LocationResponse bounty = GetResponse("00", "Successful", myGeoposition);
-                return bounty;
+                return GetResponse("00", "Successful", pos);
             }
             catch (UnauthorizedAccessException e)
             {
                 //if user didn't enable the location service, return a sad response
-                LocationResponse response = GetResponse("02", "Access Denied: \n\nYou need to enable the location service on your device.", null);
-                return response;
+                return GetResponse("02", "Access Denied: \n\nYou need to enable the location service on your device.", null);
             }
             catch (System.Exception ex)
             {
                 //if anything bad happens, let's be sure to be sad it happenned
-                LocationResponse response = GetResponse("06", ex.Message, null);
-                return response;
+                return GetResponse("06", ex.Message, null);
             }
         }
         #endregion
