@@ -41,7 +41,7 @@ namespace CLocation
                 //place data in a LocationResponse object and return
                 return GetResponse("00", "Successful", pos);
             }
-            catch (UnauthorizedAccessException e)
+            catch (UnauthorizedAccessException)
             {
                 //if user didn't enable the location service, return a sad response
                 return GetResponse("02", "Access Denied: \n\nYou need to enable the location service on your device.", null);
@@ -65,7 +65,7 @@ namespace CLocation
                 response.Description = description;
 
                 #region Format data from Location object to familiar CLocation.Coordinate
-                var myLocation = new Coordinate
+                response.Coordinate = new Coordinate
                 {
                     Latitude = pos.Coordinate.Latitude,
                     Longitude = pos.Coordinate.Longitude,
@@ -73,8 +73,6 @@ namespace CLocation
                     CivicAddress = $"{pos?.CivicAddress?.City}, {pos?.CivicAddress?.State}, {pos?.CivicAddress?.Country}"
                 };
                 #endregion
-
-                response.Coordinate = myLocation;
             }
             else
             {
